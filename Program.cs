@@ -6,7 +6,6 @@ var rpm = new GuiGauge();
 var speed = new GuiGauge();
 var turbine = new Windturbine();
 MonoBehaviour[] scene = { new ExampleGui { m_gaugeRPM = rpm, m_gaugeSpeed = speed }, rpm, speed, turbine };
-Time.deltaTime = 0.02f;
 Send("Start");
 int c;
 while ((c = Console.Read()) >= 0) {

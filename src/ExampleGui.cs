@@ -7,11 +7,15 @@ public class ExampleGui : MonoBehaviour{
 	private float m_speed;
 	
 	/// <summary>
-	/// OnGUI can run several times per frame, applying these changes once per GUI event.
+	/// OnGUI can run several times per frame, applying these changes on Repaint only.
 	/// </summary>
 	void OnGUI()
 	{
-		if(GUI.RepeatButton(new Rect(Screen.width * 0.5f - 100f, Screen.height * 0.33f -100, 200f, 200f), "Click Me")) {
+		bool held = GUI.RepeatButton(new Rect(Screen.width * 0.5f - 100f, Screen.height * 0.33f -100, 200f, 200f), "Click Me");
+		if(Event.current.type != EventType.Repaint) {
+			return;
+		}
+		if(held) {
 			m_speed += Time.deltaTime * 0.2f;
 		} else {
 			m_speed -= Time.deltaTime * 0.04f;
